@@ -1,0 +1,21 @@
+namespace AnimationOrTween
+{
+	/// <summary>
+	/// Values are signed so a direction can be used as a sign, with Toggle as zero.
+	/// </summary>
+	public enum Direction { Reverse = -1, Toggle = 0, Forward = 1, }
+
+	public enum DisableCondition { DisableAfterReverse = -1, DoNotDisable = 0, DisableAfterForward = 1, }
+	
+	public enum EnableCondition { DoNothing, EnableThenPlay, IgnoreDisabledState, }
+	
+	public enum Trigger
+	{
+		OnClick,OnHover,OnPress,
+		OnHoverTrue,OnHoverFalse,
+		OnPressTrue,OnPressFalse,
+		OnActivate,OnActivateTrue,OnActivateFalse,
+		OnDoubleClick,
+		OnSelect,OnSelectTrue,OnSelectFalse,
+	}
+}

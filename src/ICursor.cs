@@ -1,0 +1,8 @@
+/// <summary>
+/// Switches between the normal and hover cursor.
+/// </summary>
+public interface ICursor
+{
+    void SetDefaultCursor();
+    void SetHoverCursor();
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// Result codes for language operations.
+/// </summary>
+public enum LanguageMessages
+{
+    SUCCESS, 
+    ERROR
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Axes along which a scaling step applies.
+/// </summary>
+public enum ScaleType
+{
+    Horizontal,
+    Vertical,
+    Both
+}

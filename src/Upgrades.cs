@@ -1,0 +1,7 @@
+/// <summary>
+/// The two upgrade slots.
+/// </summary>
+public enum Upgrades
+{
+	Upgrade1, Upgrade2
+}
