@@ -1,0 +1,6 @@
+/// <summary>
+/// Sounds played through ISound.AddSpecialSound, apart from music and fx.
+/// </summary>
+public enum SpecialSounds
+{
+}

@@ -1,0 +1,6 @@
+/// <summary>
+/// Input state polled from IPlayerInput.GetInput and passed to ICar.Move.
+/// </summary>
+public class UserInput
+{
+}
