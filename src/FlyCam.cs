@@ -21,9 +21,9 @@ public class FlyCam : MonoBehaviour
 			// Distance to the target measured in the camera's local space; only its length is
 			// used, to decide when the point counts as reached.
 			Vector3 relativeDirrection = transform.InverseTransformPoint(
-				new Vector3(WaypointCam.waypoints[currentWaypoint].position.x,WaypointCam.waypoints[currentWaypoint].position.y,WaypointCam.waypoints[currentWaypoint].position.z));
+				WaypointCam.waypoints[currentWaypoint].position);
 
-			Vector3 targetPosition = new Vector3(WaypointCam.waypoints[currentWaypoint].position.x,WaypointCam.waypoints[currentWaypoint].position.y,WaypointCam.waypoints[currentWaypoint].position.z);
+			Vector3 targetPosition = WaypointCam.waypoints[currentWaypoint].position;
 
 			Quaternion targetRotation = Quaternion.LookRotation(targetPosition - transform.position);
 
